@@ -157,16 +157,13 @@ namespace RALLEFEN.XmlModel
         /// <returns></returns>
         public string GetFullAddress()
         {
-            // A party without PartyAddress returns null even when CustomerOverride is set, because
-            // this check runs before the override.
-            if (this.PartyAddress == null) return null;
-
             //使用CustomerOverride进行覆盖
             if (this.CustomerOverride != null && !string.IsNullOrEmpty(this.CustomerOverride.Value))
             {
                 // A non-empty override replaces the whole structured address.
                 return this.CustomerOverride.Value;
             }
+            if (this.PartyAddress == null) return null;
 
             // The parts are joined in this fixed order: lines 1 and 2, city, region, postal code,
             // subdivision, country.
@@ -181,18 +178,16 @@ namespace RALLEFEN.XmlModel
             {
                 addressList.Add(addr.AddressLine2.Value);
             }
-            // The remaining parts are added even if empty; an empty string survives the null
-            // filter below and leaves a double space.
             addressList.Add(addr.City);
             addressList.Add(addr.Region);
             addressList.Add(addr.PostalCode);
             addressList.Add(addr.SubDivisionCode);
             addressList.Add(addr.CountryCode);
 
-            // Only nulls are removed. For example, lines "1 Main St" and null, city "Austin",
-            // region null, postcode "78701", subdivision "TX" and country "US" give "1 Main St
-            // Austin 78701 TX US".
-            addressList.RemoveAll(c => c == null);
+            // Null and empty parts are removed. For example, lines "1 Main St" and null, city
+            // "Austin", region "", postcode "78701", subdivision "TX" and country "US" give "1 Main
+            // St Austin 78701 TX US".
+            addressList.RemoveAll(c => string.IsNullOrEmpty(c));
             // If every part is null, this returns an empty string, not null.
             return string.Join(" ", addressList.ToArray());
         }

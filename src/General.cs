@@ -56,10 +56,9 @@ namespace RALLEFEN.XmlModel
                 SenderCode = "RALLEFEN";
                 // MessageID relies on the clock to be unique. Two headers created within the same
                 // tick, or on machines with the same clock, get the same value.
-                MessageID = System.DateTime.Now.ToString("yyyyMMddHHmmssffffff");
-                // DateTime.Now is read twice, so MessageID and SendDateTime can differ if the
-                // second ticks over between the two reads.
-                SendDateTime = System.DateTime.Now.ToString("yyyyMMddHHmmss");
+                var now = System.DateTime.Now;
+                MessageID = now.ToString("yyyyMMddHHmmssffffff");
+                SendDateTime = now.ToString("yyyyMMddHHmmss");
         }
         /// <summary>
         /// 报文唯一号
@@ -118,6 +117,70 @@ namespace RALLEFEN.XmlModel
         /// X12ReceiveId
         /// </summary>
         public string ReceiveId { get; set; }
+    }
+
+    /// <summary>
+    /// 操作代码
+    /// </summary>
+    public enum ActionCodeType
+    {
+        /// <summary>
+        /// 新增
+        /// </summary>
+        Add,
+        /// <summary>
+        /// 更新
+        /// </summary>
+        Update,
+        /// <summary>
+        /// 删除
+        /// </summary>
+        Delete
+    }
+
+    /// <summary>
+    /// 计量值及单位
+    /// </summary>
+    [Serializable]
+    public class MeasurementUnit
+    {
+        /// <summary>
+        /// 单位
+        /// </summary>
+        [System.Xml.Serialization.XmlAttribute("unit")]
+        public string Unit { get; set; }
+
+        /// <summary>
+        /// 数值
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        public decimal Value { get; set; }
+    }
+
+    /// <summary>
+    /// 计量项目：计量值、单位及计量限定符
+    /// </summary>
+    [Serializable]
+    public class MeasurementType : MeasurementUnit
+    {
+        /// <summary>
+        /// 计量限定符
+        /// </summary>
+        [System.Xml.Serialization.XmlAttribute("qualifier")]
+        public string Qualifier { get; set; }
+    }
+
+    /// <summary>
+    /// 采购订单号
+    /// </summary>
+    [Serializable]
+    public class PONumber
+    {
+        /// <summary>
+        /// PO编号
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        public string PONo { get; set; }
     }
 
     /// <summary>

@@ -36,9 +36,9 @@ namespace RALLEFEN.XmlModel
         {
             if(string.IsNullOrEmpty(Date)) return null;
             DateTime dt;
-            // TryParse uses the current culture, so the same text can parse differently on another
-            // machine. A failure returns null instead of throwing.
-            if(DateTime.TryParse(this.Date, out dt))
+            // TryParse uses the invariant culture, so the same text parses alike on every machine.
+            // A failure returns null instead of throwing.
+            if(DateTime.TryParse(this.Date, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dt))
             {
                 return dt;
             }
