@@ -54,12 +54,21 @@ namespace RALLEFEN.XmlModel
         /// </summary>
         public X12ManifestHeader() {
                 SenderCode = "RALLEFEN";
-                // MessageID relies on the clock to be unique. Two headers created within the same
-                // tick, or on machines with the same clock, get the same value.
+                // MessageID relies on the clock to be unique. Within this process each new header
+                // takes a later microsecond than the one before, even within the same clock tick;
+                // machines with the same clock can still get the same value.
                 var now = System.DateTime.Now;
-                MessageID = now.ToString("yyyyMMddHHmmssffffff");
-                SendDateTime = now.ToString("yyyyMMddHHmmss");
+                lock (messageIdLock)
+                {
+                    long ticks = Math.Max(now.Ticks - now.Ticks % 10, lastMessageTicks + 10);
+                    lastMessageTicks = ticks;
+                    now = new DateTime(ticks);
+                }
+                MessageID = now.ToString("yyyyMMddHHmmssffffff", System.Globalization.CultureInfo.InvariantCulture);
+                SendDateTime = now.ToString("yyyyMMddHHmmss", System.Globalization.CultureInfo.InvariantCulture);
         }
+        private static readonly object messageIdLock = new object();
+        private static long lastMessageTicks;
         /// <summary>
         /// 报文唯一号
         /// </summary>
