@@ -60,7 +60,8 @@ namespace RALLEFEN.XmlModel
                 var now = System.DateTime.Now;
                 lock (messageIdLock)
                 {
-                    long ticks = Math.Max(now.Ticks - now.Ticks % 10, lastMessageTicks + 10);
+                    long ticks = Math.Max(now.Ticks - now.Ticks % TimeSpan.TicksPerMicrosecond,
+                        lastMessageTicks + TimeSpan.TicksPerMicrosecond);
                     lastMessageTicks = ticks;
                     now = new DateTime(ticks);
                 }
