@@ -189,7 +189,7 @@ namespace RALLEFEN.XmlModel
             // St Austin 78701 TX US".
             addressList.RemoveAll(c => string.IsNullOrEmpty(c));
             // If every part is null, this returns an empty string, not null.
-            return string.Join(" ", addressList.ToArray());
+            return string.Join(" ", addressList);
         }
     }
     /// <summary>
