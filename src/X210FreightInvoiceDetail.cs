@@ -22,9 +22,8 @@ namespace RALLEFEN.XmlModel
         /// </summary>
         public string OPType { get; set; }
         /// <summary>
-        /// Derived from OPType and not settable, yet XmlSerializer still writes this public getter
-        /// on output. Any OPType other than OE, OI, AE or AI, including null, throws
-        /// ArgumentOutOfRangeException, so serializing with an unset or unexpected OPType fails.
+        /// Derived from OPType and not settable, so XmlSerializer neither writes nor reads it. Any
+        /// OPType other than OE, OI, AE or AI, including null, throws ArgumentOutOfRangeException.
         /// Example: "AE" gives "A", "OI" gives "O".
         /// </summary>
         public string TransportMode

@@ -21,8 +21,8 @@ namespace RALLEFEN.XmlModel
         public string Name { get; set; }
 
         /// <summary>
-        /// False when Date is missing, empty or cannot be parsed. Because this is a public getter,
-        /// XmlSerializer ignores it on read.
+        /// False when Date is missing, empty or cannot be parsed. Because it has only a getter,
+        /// XmlSerializer neither writes nor reads it.
         /// </summary>
         public bool HasDate
         {
